@@ -50,9 +50,11 @@ namespace Qualero.LineGene.View
             if(!_cachedIcons.ContainsKey(name))
             {
                 // 从类型所在的 Assembly 提取
-                Stream stream = GetType().Assembly.GetManifestResourceStream(GetType(), name);
-                // The stream is not disposed here, since the cached icon may still read from it.
-                _cachedIcons.Add(name, new Icon(stream, size));
+                // The icon copies the stream's data, so the stream is disposed here.
+                using (Stream stream = GetType().Assembly.GetManifestResourceStream(GetType(), name))
+                {
+                    _cachedIcons.Add(name, new Icon(stream, size));
+                }
             }
 
             return _cachedIcons[name];
